@@ -1,0 +1,7 @@
+/// <summary>
+/// Explicit values keep saved settings mapped correctly if members are reordered.
+/// </summary>
+public enum LightShaftsShadowmapMode {
+	Dynamic = 0,
+	Static = 1
+}
