@@ -10,12 +10,9 @@ public class UnityAdsExample : MonoBehaviour
 
 	void Start ()
 	{
-		string gameId = null;		
-		gameId = androidGameId;
-		
 		// Initialization runs only where ads are supported and only once, so reloading this scene
 		// never initializes twice.
 		if (Advertisement.isSupported && !Advertisement.isInitialized)
-			Advertisement.Initialize(gameId, testMode);
+			Advertisement.Initialize(androidGameId, testMode);
 	}
 }
